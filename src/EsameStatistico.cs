@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using LottoLibraryDL;
 
 namespace LottoStat
@@ -97,6 +98,75 @@ namespace LottoStat
                             combinazioni.Add(c);
                     }
                 }
+            }
+        }
+
+        /// <summary>
+        /// Wheels searched for a display entry: the wheel itself, or every wheel of ruoteCalcolo
+        /// for the aggregate "Tutte" entry.
+        /// </summary>
+        public List<Ruota> RuoteCercate(Ruota ruota)
+        {
+            if (ruota.Indice == Consts.INDICE_RUOTA_TUTTE) return ruoteCalcolo;
+            return new List<Ruota> { ruota };
+        }
+
+        /// <summary>
+        /// Fills datiDaVisualizzare with the statistic of every combination on every wheel of
+        /// ruoteDisplay, each wheel's list sorted by its value, highest first.
+        /// </summary>
+        public void CalcolaStatistica(ArchivioEstrazioni archivio)
+        {
+            Engine20 engine = new Engine20(archivio);
+            int durata = idxEnd - idxStart + 1;
+            datiDaVisualizzare = new DatiDaVisualizzare();
+            foreach (Ruota ruota in ruoteDisplay)
+            {
+                List<KeyValuePair<double, DatoDaVisualizzare>> lista = new List<KeyValuePair<double, DatoDaVisualizzare>>();
+                foreach (Numeri c in combinazioni)
+                {
+                    List<Sortita> uscite = engine.CalcolaUscite(idxStart, idxEnd, RuoteCercate(ruota), indiceMensiliAmmessi, giorniAmmessi, c);
+                    // Draws holding at least one hit, ascending.
+                    List<int> estrazioni = uscite.Select(s => s.IdxEstrazione).Distinct().ToList();
+                    DatoDaVisualizzare dato = new DatoDaVisualizzare { label = c.Key, numeri = c };
+                    double valore = 0;
+                    switch (tipoStatistica)
+                    {
+                        case TipoStatistica.Ritardo:
+                            int attuale = estrazioni.Count == 0 ? durata : idxEnd - estrazioni[estrazioni.Count - 1];
+                            int storico = Math.Max(attuale, estrazioni.Count == 0 ? 0 : estrazioni[0] - idxStart);
+                            for (int i = 1; i < estrazioni.Count; i++)
+                                storico = Math.Max(storico, estrazioni[i] - estrazioni[i - 1] - 1);
+                            valore = attuale;
+                            dato.value = attuale + " - " + storico;
+                            dato.evidenzia = attuale == storico;
+                            break;
+                        case TipoStatistica.RitardoMedio:
+                            valore = estrazioni.Count == 0 ? durata : (double)durata / estrazioni.Count;
+                            dato.value = valore.ToString("0.0");
+                            break;
+                        case TipoStatistica.Frequenza:
+                            valore = uscite.Count;
+                            break;
+                        case TipoStatistica.CtaMax:
+                            int serie = 0;
+                            for (int i = 0; i < estrazioni.Count; i++)
+                            {
+                                serie = i > 0 && estrazioni[i] == estrazioni[i - 1] + 1 ? serie + 1 : 1;
+                                valore = Math.Max(valore, serie);
+                            }
+                            break;
+                        case TipoStatistica.Pari:
+                            valore = uscite.Count(s => s.Posizioni.All(p => p % 2 == 0));
+                            break;
+                        case TipoStatistica.Dispari:
+                            valore = uscite.Count(s => s.Posizioni.All(p => p % 2 == 1));
+                            break;
+                    }
+                    if (dato.value == null) dato.value = valore.ToString();
+                    lista.Add(new KeyValuePair<double, DatoDaVisualizzare>(valore, dato));
+                }
+                datiDaVisualizzare.datiRuote.Add(ruota, lista.OrderByDescending(v => v.Key).Select(v => v.Value).ToList());
             }
         }
     }

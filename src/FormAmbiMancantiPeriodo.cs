@@ -211,6 +211,11 @@ namespace LottoStat
 			Calcola();
 		}
 
+		private void toolStripButton2_Click(object sender, EventArgs e)
+		{
+			Close();
+		}
+
 		protected override void Dispose(bool disposing)
 		{
 			if (disposing && components != null)
@@ -486,6 +491,7 @@ namespace LottoStat
             this.toolStripButton2.Name = "toolStripButton2";
             this.toolStripButton2.Size = new System.Drawing.Size(68, 22);
             this.toolStripButton2.Text = "Indietro";
+            this.toolStripButton2.Click += new System.EventHandler(this.toolStripButton2_Click);
             // 
             // listViewAmbiResidui
             // 

@@ -105,6 +105,8 @@ namespace LottoStat
             this.checkBoxIndice_17 = new System.Windows.Forms.CheckBox();
             this.checkBoxIndice_16 = new System.Windows.Forms.CheckBox();
             this.checkBoxIndice_15 = new System.Windows.Forms.CheckBox();
+            this.buttonSave = new System.Windows.Forms.Button();
+            this.buttonCancel = new System.Windows.Forms.Button();
             this.panel3.SuspendLayout();
             this.panel4.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDownSel_10)).BeginInit();
@@ -997,11 +999,33 @@ namespace LottoStat
             this.checkBoxIndice_15.Text = "15";
             this.checkBoxIndice_15.UseVisualStyleBackColor = true;
             // 
+            // buttonSave
+            // 
+            this.buttonSave.Location = new System.Drawing.Point(157, 712);
+            this.buttonSave.Name = "buttonSave";
+            this.buttonSave.Size = new System.Drawing.Size(75, 23);
+            this.buttonSave.TabIndex = 113;
+            this.buttonSave.Text = "Salva";
+            this.buttonSave.UseVisualStyleBackColor = true;
+            this.buttonSave.Click += new System.EventHandler(this.buttonSave_Click);
+            // 
+            // buttonCancel
+            // 
+            this.buttonCancel.Location = new System.Drawing.Point(238, 712);
+            this.buttonCancel.Name = "buttonCancel";
+            this.buttonCancel.Size = new System.Drawing.Size(75, 23);
+            this.buttonCancel.TabIndex = 114;
+            this.buttonCancel.Text = "Annulla";
+            this.buttonCancel.UseVisualStyleBackColor = true;
+            this.buttonCancel.Click += new System.EventHandler(this.buttonCancel_Click);
+            // 
             // FormParametriStatistica
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(315, 710);
+            this.ClientSize = new System.Drawing.Size(315, 741);
+            this.Controls.Add(this.buttonCancel);
+            this.Controls.Add(this.buttonSave);
             this.Controls.Add(this.panel5);
             this.Controls.Add(this.panel2);
             this.Controls.Add(this.panel6);
@@ -1120,5 +1144,7 @@ namespace LottoStat
         private System.Windows.Forms.CheckBox checkBoxIndice_17;
         private System.Windows.Forms.CheckBox checkBoxIndice_16;
         private System.Windows.Forms.CheckBox checkBoxIndice_15;
+        private System.Windows.Forms.Button buttonSave;
+        private System.Windows.Forms.Button buttonCancel;
     }
 }
