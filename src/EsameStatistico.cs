@@ -122,10 +122,11 @@ namespace LottoStat
             datiDaVisualizzare = new DatiDaVisualizzare();
             foreach (Ruota ruota in ruoteDisplay)
             {
+                List<Ruota> ruoteCercate = RuoteCercate(ruota);
                 List<KeyValuePair<double, DatoDaVisualizzare>> lista = new List<KeyValuePair<double, DatoDaVisualizzare>>();
                 foreach (Numeri c in combinazioni)
                 {
-                    List<Sortita> uscite = engine.CalcolaUscite(idxStart, idxEnd, RuoteCercate(ruota), indiceMensiliAmmessi, giorniAmmessi, c);
+                    List<Sortita> uscite = engine.CalcolaUscite(idxStart, idxEnd, ruoteCercate, indiceMensiliAmmessi, giorniAmmessi, c);
                     // Draws holding at least one hit, ascending.
                     List<int> estrazioni = uscite.Select(s => s.IdxEstrazione).Distinct().ToList();
                     DatoDaVisualizzare dato = new DatoDaVisualizzare { label = c.Key, numeri = c };
