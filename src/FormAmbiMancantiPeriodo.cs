@@ -154,9 +154,10 @@ namespace LottoStat
 			{
 				FormToParametri();
 				// The loop below covers exactly the chosen number of draws, e.g. start 5000 and 10
-				// back gives end 4990 and draws 5000 down to 4991.
+				// back gives end 4990 and draws 5000 down to 4991; the period starts at the oldest
+				// of them that the archive holds.
 				_idxEnd = _idxStart - (int)numericUpDownEstrIndietro.Value;
-				labelDataPeriodo.Text = "Periodo dal " + Statiche.archivio.GetEstrazioneDiIndice(_idxEnd).Data.ToShortDateString() + " al " + Statiche.archivio.GetEstrazioneDiIndice(_idxStart).Data.ToShortDateString();
+				labelDataPeriodo.Text = "Periodo dal " + Statiche.archivio.GetEstrazioneDiIndice(Math.Max(_idxEnd + 1, 0)).Data.ToShortDateString() + " al " + Statiche.archivio.GetEstrazioneDiIndice(_idxStart).Data.ToShortDateString();
 				listViewAmbiResidui.Items.Clear();
 				listViewAmbiResidui.BeginUpdate();
 				List<string> list = new List<string>();

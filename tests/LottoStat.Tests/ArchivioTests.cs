@@ -39,6 +39,13 @@ namespace LottoStat.Tests
             Assert.Equal("3985", Prova.Trova<Label>(form, "labelAmbiResidui").Text);
             Assert.Contains(new DateTime(2025, 1, 4).ToShortDateString(), periodo.Text);
             Assert.DoesNotContain(new DateTime(2025, 1, 7).ToShortDateString(), periodo.Text);
+
+            // More draws back than the archive holds before the selected one: the period starts
+            // at the first draw.
+            Prova.Trova<NumericUpDown>(form, "numericUpDownEstrIndietro").Value = 5;
+
+            Assert.Equal("3975", Prova.Trova<Label>(form, "labelAmbiResidui").Text);
+            Assert.StartsWith("Periodo dal " + new DateTime(2025, 1, 2).ToShortDateString(), periodo.Text);
         }
 
         [Fact]
