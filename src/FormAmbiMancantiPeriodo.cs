@@ -89,12 +89,12 @@ namespace LottoStat
 			uC_SelezionaEstrazioneDal.Startup(Statiche.archivio, Statiche.archivio.Estrazioni.Count);
 			for (int i = 0; i < Consts.MAX_RUOTE; i++)
 			{
-				CheckBox checkBox = (CheckBox)base.Controls.Find("checkBoxRuota_" + i, searchAllChildren: true)[0];
+				CheckBox checkBox = (CheckBox)Controls.Find("checkBoxRuota_" + i, searchAllChildren: true)[0];
 				checkBox.Checked = true;
 			}
-			numericUpDownEstrIndietro.Minimum = Decimal.One;
+			numericUpDownEstrIndietro.Minimum = 1m;
 			numericUpDownEstrIndietro.Maximum = 1000m;
-			numericUpDownEstrIndietro.Value = Decimal.One;
+			numericUpDownEstrIndietro.Value = 1m;
 			_loading = false;
 			Calcola();
 		}
@@ -126,7 +126,7 @@ namespace LottoStat
 			{
 				// Relies on the checkboxes being named checkBoxRuota_0 up to MAX_RUOTE-1; the
 				// suffix is used as the wheel index.
-				CheckBox checkBox = (CheckBox)base.Controls.Find("checkBoxRuota_" + i, searchAllChildren: true)[0];
+				CheckBox checkBox = (CheckBox)Controls.Find("checkBoxRuota_" + i, searchAllChildren: true)[0];
 				if (checkBox.Checked)
 				{
 					_ruoteCalcolo.Add(new Ruota(i));
@@ -160,39 +160,39 @@ namespace LottoStat
 				labelDataPeriodo.Text = "Periodo dal " + Statiche.archivio.GetEstrazioneDiIndice(Math.Max(_idxEnd + 1, 0)).Data.ToShortDateString() + " al " + Statiche.archivio.GetEstrazioneDiIndice(_idxStart).Data.ToShortDateString();
 				listViewAmbiResidui.Items.Clear();
 				listViewAmbiResidui.BeginUpdate();
-				List<string> list = new List<string>();
+				List<string> ambiResidui = new List<string>();
 				// Work on a copy so _ambi stays complete for the next recalculation.
-				list.AddRange(_ambi);
-				for (int num = _idxStart; num > _idxEnd; num--)
+				ambiResidui.AddRange(_ambi);
+				for (int idx = _idxStart; idx > _idxEnd; idx--)
 				{
-					EstrazioneData estrazioneDiIndice = Statiche.archivio.GetEstrazioneDiIndice(num);
-					if (estrazioneDiIndice == null)
+					EstrazioneData estrazioneData = Statiche.archivio.GetEstrazioneDiIndice(idx);
+					if (estrazioneData == null)
 					{
 						continue;
 					}
-					foreach (Ruota item in _ruoteCalcolo)
+					foreach (Ruota ruota in _ruoteCalcolo)
 					{
-						EstrazioneRuota estrazione = estrazioneDiIndice.GetEstrazione(item.Indice);
-						if (estrazione == null)
+						EstrazioneRuota estrazioneRuota = estrazioneData.GetEstrazione(ruota.Indice);
+						if (estrazioneRuota == null)
 						{
 							continue;
 						}
-						List<Numeri> combinazioniInt = utility.GetCombinazioniInt(estrazione.Numeri, 2, null);
-						foreach (Numeri item2 in combinazioniInt)
+						List<Numeri> ambiEstratti = utility.GetCombinazioniInt(estrazioneRuota.Numeri, 2, null);
+						foreach (Numeri ambo in ambiEstratti)
 						{
 							// A pair seen again is no longer in the list, so Remove just returns
 							// false.
-							list.Remove(item2.Key);
+							ambiResidui.Remove(ambo.Key);
 						}
 					}
 				}
-				foreach (string item3 in list)
+				foreach (string ambo in ambiResidui)
 				{
-					ListViewItem listViewItem = new ListViewItem(item3);
-					listViewItem.Tag = item3;
+					ListViewItem listViewItem = new ListViewItem(ambo);
+					listViewItem.Tag = ambo;
 					listViewAmbiResidui.Items.Add(listViewItem);
 				}
-				labelAmbiResidui.Text = list.Count.ToString();
+				labelAmbiResidui.Text = ambiResidui.Count.ToString();
 				listViewAmbiResidui.EndUpdate();
 			}
 		}
